@@ -4,7 +4,6 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using AlarmClock;
 using Xunit;
 
 namespace AlarmClock.Tests
