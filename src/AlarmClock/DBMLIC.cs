@@ -19,8 +19,6 @@ namespace AlarmClock
 
         public static void Connection()
         {
-            var str = SystemInformation.ComputerName.Trim();
-
             conlic = new SQLiteConnection("data source=" + Application.StartupPath + "\\data\\AlarmClock.dat;Password=<db-password>;");
             scomlic = new SQLiteCommand(conlic);
         }
