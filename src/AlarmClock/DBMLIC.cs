@@ -32,23 +32,18 @@ namespace AlarmClock
         }
         public static string Box_error(string message)
         {
-            var ds =
-            MessageBox.Show(message, "Error", MessageBoxButtons.OK,
-                 MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-            return ds.ToString();
+            return MessageBox.Show(message, "Error", MessageBoxButtons.OK,
+                 MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1).ToString();
         }
         public static string Box_confirm(string message)
         {
-            var ds = MessageBox.Show(message, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            return ds.ToString();
+            return MessageBox.Show(message, "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString();
         }
 
         public static string Box_display(string message)
         {
-            var ds =
-                MessageBox.Show(message, "Information", MessageBoxButtons.OK,
-                     MessageBoxIcon.Asterisk);
-            return ds.ToString();
+            return MessageBox.Show(message, "Information", MessageBoxButtons.OK,
+                     MessageBoxIcon.Asterisk).ToString();
         }
 
         public static void chklc()
