@@ -469,7 +469,7 @@ namespace AlarmClock
             }
             catch (Exception ex)
             {
-                Box_error("System Error :" + ex.Message.ToString());
+                Box_error("System Error :" + ex.Message);
             }
         }
         public static DataTable SelectMethod(string qry)
@@ -482,7 +482,7 @@ namespace AlarmClock
             }
             catch (Exception ec)
             {
-                Box_error("DB002 " + ec.Message.ToString());
+                Box_error("DB002 " + ec.Message);
             }
             return dt;
         }
